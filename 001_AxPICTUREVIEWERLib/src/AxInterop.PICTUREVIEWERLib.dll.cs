@@ -2463,5 +2463,69 @@
                 }
             }
         }
+        
+        public delegate void _DPictureViewerEvents_MouseDownEventHandler(object sender, _DPictureViewerEvents_MouseDownEvent e);
+        
+        /// <summary>
+        /// Built by the multicaster from the control's arguments. The fields are public and
+        /// writable, so every handler in the list reads and can change the same values.
+        /// </summary>
+        public class _DPictureViewerEvents_MouseDownEvent {
+            
+            public short button;
+            
+            public short shift;
+            
+            public int x;
+            
+            public int y;
+            
+            public _DPictureViewerEvents_MouseDownEvent(short button, short shift, int x, int y) {
+                this.button = button;
+                this.shift = shift;
+                this.x = x;
+                this.y = y;
+            }
+        }
+        
+        public delegate void _DPictureViewerEvents_MouseMoveEventHandler(object sender, _DPictureViewerEvents_MouseMoveEvent e);
+        
+        public class _DPictureViewerEvents_MouseMoveEvent {
+            
+            public short button;
+            
+            public short shift;
+            
+            public int x;
+            
+            public int y;
+            
+            public _DPictureViewerEvents_MouseMoveEvent(short button, short shift, int x, int y) {
+                this.button = button;
+                this.shift = shift;
+                this.x = x;
+                this.y = y;
+            }
+        }
+        
+        public delegate void _DPictureViewerEvents_MouseUpEventHandler(object sender, _DPictureViewerEvents_MouseUpEvent e);
+        
+        public class _DPictureViewerEvents_MouseUpEvent {
+            
+            public short button;
+            
+            public short shift;
+            
+            public int x;
+            
+            public int y;
+            
+            public _DPictureViewerEvents_MouseUpEvent(short button, short shift, int x, int y) {
+                this.button = button;
+                this.shift = shift;
+                this.x = x;
+                this.y = y;
+            }
+        }
     }
     #pragma warning restore 1591

@@ -808,5 +808,121 @@ namespace PICTUREVIEWERLib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();
+        
+        /// <summary>
+        /// The properties take the DispIds that AxPictureViewer gives them: the negative ones are the
+        /// standard stock property ids, the others run from 1 to 19, below the methods' range.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-520)]
+        PICTUREVIEWERLib.Appearance Appearance { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-514)]
+        bool Enabled { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-513)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ForeColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        PICTUREVIEWERLib.ImageAlign Align { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        PICTUREVIEWERLib.BackStyle BackStyle { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BorderColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        double BorderWidth { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        int JpgQuality { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        bool ShowBorder { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        bool TextBold { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        string TextFont { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool TextItalic { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        short TextSize { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        double ZoomValue { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        string LicenseKey { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        PICTUREVIEWERLib.TiffCompression TiffCompression { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        bool MovementMode { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        bool ScrollBarMode { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        string FileName { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        bool SumbitUndo { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        short VFPAlign { get; set; }
+    }
+    
+    /// <summary>
+    /// The control's source interface, the events it fires. AxPictureViewerEventMulticaster
+    /// implements it as the sink, and CreateSink names it to the connection point. The DispIds are
+    /// the standard OLE stock event ids of these five events.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DPictureViewerEvents {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-600)]
+        void Click();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-601)]
+        void DblClick();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-605)]
+        void MouseDown(short button, short shift, int x, int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-606)]
+        void MouseMove(short button, short shift, int x, int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-607)]
+        void MouseUp(short button, short shift, int x, int y);
+    }
+    
+    /// <summary>
+    /// The coclass interface that PictureViewerClass implements. No caller reaches a member
+    /// through it, so it declares none.
+    /// </summary>
+    public interface PictureViewer {
+    }
+    
+    /// <summary>
+    /// The managed event interface that PictureViewerClass implements. No caller reaches a member
+    /// through it, so it declares none.
+    /// </summary>
+    public interface _DPictureViewerEvents_Event {
     }
 }

@@ -20,4 +20,13 @@ namespace PICTUREVIEWERLib {
         
         CompressionNone = 4,
     }
+    
+    public enum Appearance {
+    }
+    
+    public enum ImageAlign {
+    }
+    
+    public enum BackStyle {
+    }
 }
