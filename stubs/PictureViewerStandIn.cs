@@ -528,6 +528,10 @@ namespace Stubs {
         }
         
         public void Flip(bool Vertically) {
+            // libgdiplus ignores a flip without rotation on a bitmap a Graphics has drawn; a clone flips.
+            if ((this.image != null)) {
+                this.Replace(((System.Drawing.Bitmap)(this.image.Clone())));
+            }
             this.RotateFlip(Vertically ? System.Drawing.RotateFlipType.RotateNoneFlipY : System.Drawing.RotateFlipType.RotateNoneFlipX);
         }
         

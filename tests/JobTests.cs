@@ -58,6 +58,11 @@ namespace PictureViewer.Tests {
             this.viewer.Crop(1, 0, 2, 3);
             Xunit.Assert.Equal(2, this.viewer.GetWidth());
             Xunit.Assert.Equal(3, this.viewer.GetHeight());
+            this.viewer.LoadImage(this.DrawPng());
+            this.viewer.Flip(false);
+            Xunit.Assert.Equal(10, this.viewer.GetPixelRed(2, 2));
+            this.viewer.Flip(true);
+            Xunit.Assert.Equal(10, this.viewer.GetPixelRed(2, 0));
         }
         
         [Xunit.FactAttribute()]
