@@ -607,8 +607,12 @@ namespace Stubs {
         
         private static bool Convert(string source, string destination, System.Drawing.Imaging.ImageFormat format) {
             try {
+                // libgdiplus writes a broken file, fails or crashes when it saves a decoded GIF or
+                // multi-page TIFF as it is; a copy, as LoadFrame makes, saves correctly.
                 using (System.Drawing.Image file = System.Drawing.Image.FromFile(source)) {
-                    file.Save(destination, format);
+                    using (System.Drawing.Bitmap copy = new System.Drawing.Bitmap(file)) {
+                        copy.Save(destination, format);
+                    }
                 }
                 return true;
             }

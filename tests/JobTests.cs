@@ -81,6 +81,13 @@ namespace PictureViewer.Tests {
             using (System.Drawing.Image image = System.Drawing.Image.FromFile(jpg)) {
                 Xunit.Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, image.RawFormat);
             }
+            string gif = System.IO.Path.Combine(this.folder, "saved.gif");
+            string tif = System.IO.Path.Combine(this.folder, "converted.tif");
+            Xunit.Assert.True(this.viewer.SaveAsGif(gif));
+            Xunit.Assert.True(this.viewer.ConvertToTif(gif, tif));
+            using (System.Drawing.Image image = System.Drawing.Image.FromFile(tif)) {
+                Xunit.Assert.Equal(new System.Drawing.Size(3, 4), image.Size);
+            }
         }
         
         [Xunit.FactAttribute()]
