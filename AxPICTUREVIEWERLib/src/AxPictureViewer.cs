@@ -1452,22 +1452,22 @@
             }
             
             /// <summary>
-            /// The explicit cast widens the interface's return value to double, with no rounding or
-            /// scaling. GetCurrentImageYpos, GetMouseXpos, GetMouseYpos, GetImageXpos and
-            /// GetImageYpos do the same.
+            /// The interface's double is returned as is, with no rounding or scaling.
+            /// GetCurrentImageYpos, GetMouseXpos, GetMouseYpos, GetImageXpos and GetImageYpos do the
+            /// same.
             /// </summary>
             public virtual double GetCurrentImageXpos() {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentImageXpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                return ((double)(this.ocx.GetCurrentImageXpos()));
+                return this.ocx.GetCurrentImageXpos();
             }
             
             public virtual double GetCurrentImageYpos() {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentImageYpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                return ((double)(this.ocx.GetCurrentImageYpos()));
+                return this.ocx.GetCurrentImageYpos();
             }
             
             public virtual int GetCurrentPageNumber() {
@@ -1897,28 +1897,28 @@
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMouseXpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                return ((double)(this.ocx.GetMouseXpos()));
+                return this.ocx.GetMouseXpos();
             }
             
             public virtual double GetMouseYpos() {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMouseYpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                return ((double)(this.ocx.GetMouseYpos()));
+                return this.ocx.GetMouseYpos();
             }
             
             public virtual double GetImageXpos() {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImageXpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                return ((double)(this.ocx.GetImageXpos()));
+                return this.ocx.GetImageXpos();
             }
             
             public virtual double GetImageYpos() {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetImageYpos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-                return ((double)(this.ocx.GetImageYpos()));
+                return this.ocx.GetImageYpos();
             }
             
             /// <summary>
